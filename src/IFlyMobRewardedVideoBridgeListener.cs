@@ -1,0 +1,10 @@
+public interface IFlyMobRewardedVideoBridgeListener
+{
+    void OnLoaded();
+    void OnFailedToLoad();
+    void OnShown();
+    void OnStarted();
+    void OnClosed();
+    void OnCompleted();
+    void OnExpired();
+}

@@ -1,0 +1,7 @@
+namespace com.beltelor.LORVARELLib.Data {
+  public class Url {
+    public readonly string url;
+
+    public Url(string url) { this.url = url; }
+  }
+}
