@@ -22,6 +22,7 @@ public class Tests : IFlyMobRewardedVideoBridgeListener {
 
   [Fact]
   public void userInfoWritesTitleBlankLineAndBodyAtOrAboveTheDefaultLevel() {
+    Assert.True(Log.isDebug);
     Assert.Equal("[INFO] title\n\nbody\n", output(RuntimePlatform.LinuxEditor, () => EditorUtils.userInfo("title", "body")));
     Assert.Equal("", output(RuntimePlatform.LinuxEditor, () => EditorUtils.userInfo("title", "body", Log.Level.VERBOSE)));
 
